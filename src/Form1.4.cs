@@ -231,8 +231,8 @@ namespace GUI
                     if (ConfigStringCopy[i].Length != 0)
                     {
                         // Payload bytes start at index 4. Only the string's characters and one
-                        // trailing zero are written. Bytes after that keep whatever the buffer
-                        // already held.
+                        // trailing zero are written. Bytes after that are zero, as USBSendReport
+                        // clears the buffer after each report.
                         for (j = 0; j < MAXCONFIGSTRINGSIZE; j++)
                         {
                             if (j <= ConfigStringCopy[i].Length)

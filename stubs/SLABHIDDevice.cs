@@ -39,6 +39,8 @@ namespace SLAB_HID_DEVICE
                 default:
                     return Hid.HID_DEVICE_INVALID_STRING;
             }
+            // The string is written over the buffer's contents
+            deviceString.Length = 0;
             deviceString.Append(text.Length > deviceStringLength ? text.Substring(0, (int)deviceStringLength) : text);
             return Hid.HID_DEVICE_SUCCESS;
         }

@@ -39,12 +39,17 @@ namespace ExtenderConfig.Tests
             thread.Start();
         }
 
+        /// <summary>Units attached when Start plugs them in.</summary>
+        public static int Units = 1;
+
         public static void Run(Action test)
         {
             ExceptionDispatchInfo error = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             Work.Add(() =>
             {
+                Answers.Clear();
+                Seen.Clear();
                 try
                 {
                     test();
@@ -57,6 +62,7 @@ namespace ExtenderConfig.Tests
                 {
                     foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
                         form.Dispose();
+                    Units = 1;
                     done.Set();
                 }
             });
@@ -77,12 +83,10 @@ namespace ExtenderConfig.Tests
         /// </summary>
         public static Form1 Start(params string[] args)
         {
-            Environment.SetEnvironmentVariable(Unit.UNITS_VARIABLE, null);
+            Environment.SetEnvironmentVariable(Unit.UNITS_VARIABLE, Units.ToString());
             Unit.Reset();
             USBClass.LastUSBDevicesFound = 0;
             USBClass.SelectedUSBDevice = 1;
-            Answers.Clear();
-            Seen.Clear();
             if (DialogTimer == null)
             {
                 DialogTimer = new System.Windows.Forms.Timer();
