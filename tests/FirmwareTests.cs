@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using GUI;
 using SLAB_HID_DEVICE;
@@ -111,7 +110,8 @@ namespace ExtenderConfig.Tests
                     Ui.Seen.Where(seen => seen.Contains("File Error")));
 
                 string result = null;
-                Ui.Answer(Ui.Press("Yes"), Ui.File(HexFile(0x84, 0x13)), dialog =>
+                string image = HexFile(0x84, 0x13);
+                Ui.Answer(Ui.Press("Yes"), Ui.File(image), dialog =>
                 {
                     Environment.SetEnvironmentVariable(Unit.UNITS_VARIABLE, "0");
                     Ui.Click(dialog, "Upgrade");
@@ -120,6 +120,7 @@ namespace ExtenderConfig.Tests
                     Ui.Click(dialog, "Close");
                 });
                 Ui.Call(form, "firmwareUpdateToolStripMenuItem_Click");
+                File.Delete(image);
                 Assert.Equal("Write failed at page 0. Update stopped.", result);
             });
         }
