@@ -335,13 +335,13 @@ namespace GUI {
                         // Device Name Storage
                         for (int i = 0; i < 8; i++)
                         {
-                            OpenConfigData[12+i] = (byte)DeviceName.Text[i];
+                            OpenConfigData[12+i] = (byte)DeviceName.Text.PadRight(MAXDEVNAMELENGTH, ' ')[i];
                         }
 
                         // Serial Number Storage
                         for (int i = 0; i < MAXSERIALNUMBERLENGTH; i++)
                         {
-                            OpenConfigData[22+i] = (byte)SerialNumber.Text[i];
+                            OpenConfigData[22+i] = (byte)SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH, ' ')[i];
                         }
                     
                         #endregion
@@ -729,9 +729,9 @@ namespace GUI {
                                         // The serial number and its zero terminator go to
                                         // 122*512+496 = 62960. To stay clear of the trailer at
                                         // 62972, MAXSERIALNUMBERLENGTH must be at most 11. A
-                                        // serial shorter than MAXSERIALNUMBERLENGTH throws here,
-                                        // which is reported as "Could not read file".
-                                        USBClass.Memory[RecordLength * 512 + 496 + Count] = (byte)this.SerialNumber.Text[Count];
+                                        // shorter serial is padded as SerialNumber_TextChanged
+                                        // sends it.
+                                        USBClass.Memory[RecordLength * 512 + 496 + Count] = (byte)this.SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH, ' ')[Count];
                                     }
                                     USBClass.Memory[RecordLength * 512 + 496 + MAXSERIALNUMBERLENGTH] = 0;
                                     FormAccess(false);

@@ -512,9 +512,9 @@ namespace GUI {
 				int length = 0;
 				int i = 0;
 
-				// Leading and trailing NUL padding is removed first, so a slot that is all NULs
-				// shows nothing and returns 0.
-				ConfigBytes = ConfigString[idx].Trim('\0').ToCharArray();
+				// Only the padding after the last whole record is cut, so a record's own 0x00 data
+				// byte stays and a slot that is all NULs shows nothing and returns 0.
+				ConfigBytes = DecodeRS232String(ConfigString[idx]).ToCharArray();
 				ConfigRTB.Text = "";
 
 				if (ConfigBytes.Length > 0) {
@@ -680,7 +680,7 @@ namespace GUI {
 		}
 
 		// update Button Info box based
-		private void UpdateButtonInfo() {
+		internal void UpdateButtonInfo() {
 			switch (FunctionList.SelectedIndex) {
 				case -1:
 				case 0:

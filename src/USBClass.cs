@@ -330,7 +330,7 @@ namespace GUI
 
                 // The elapsed time is counted on the form while the unit counts down
                 bool countdown = (r[53] & 8) != 0;
-                if (countdown && !f.labelAutoOffTimer.Visible)
+                if (countdown && !f.timerElapsed.Enabled)
                     f.StartTime = DateTime.Now;
                 f.labelAutoOffTimer.Visible = f.timerElapsed.Enabled = countdown;
                 #endregion
@@ -414,6 +414,7 @@ namespace GUI
             }
 
             f.DecodeEDID();
+            f.UpdateButtonInfo();
             if (f.FunctionList.SelectedIndex >= 0)
                 f.GetStringContent(f.FunctionList.SelectedIndex);
         }

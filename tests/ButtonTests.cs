@@ -67,6 +67,11 @@ namespace ExtenderConfig.Tests
                 form.textBoxIRLSB.Text = "10";
                 form.textBoxIRLSBCmd.Text = "2A";
                 Ui.Call(form, "IRInsertPB_Click");
+                // A command byte of 0x00 is data, not padding
+                form.textBoxIRLSB.Text = "20";
+                form.textBoxIRLSBCmd.Text = "00";
+                Ui.Call(form, "IRInsertPB_Click");
+                Ui.Call(form, "IRInsertPB_Click");
                 Assert.True(form.ConfigUpdatePB.Visible);
 
                 // A step that does not fit is refused
@@ -88,7 +93,7 @@ namespace ExtenderConfig.Tests
                 Ui.Call(form, "ConfigUpdate_Click");
                 Ui.Reconnect(form);
                 form.FunctionList.SelectedIndex = 1;
-                Assert.Equal(" Serial (UI) - PWR&h0D Delay - 00:05 Command - ON IR - NEC-0x10, 0x2A", form.ConfigRTB.Text);
+                Assert.Equal(" Serial (UI) - PWR&h0D Delay - 00:05 Command - ON IR - NEC-0x10, 0x2A IR - NEC-0x20, 0x00 IR - NEC-0x20, 0x00", form.ConfigRTB.Text);
                 Assert.Equal(30, form.ConfigString[2].Length);
                 Assert.Equal("", form.ConfigString[3]);
             });

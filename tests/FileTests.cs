@@ -83,6 +83,8 @@ namespace ExtenderConfig.Tests
                 lines[2 + 59 + 255] = "AA";
                 lines[2 + 407 + 4 * 31 + 2] = "43";
                 File.WriteAllLines(path, lines);
+                // A typed name, shorter than the unit's, is kept
+                form.DeviceName.Text = "HALL";
                 Ui.Answer(Ui.File(path));
                 Ui.Call(form, "ToolBarOpenButton_Click");
                 File.Delete(path);
@@ -94,7 +96,7 @@ namespace ExtenderConfig.Tests
                 Assert.Equal(5, form.BF3.SelectedIndex);
                 Assert.Equal("AA", form.BinInfo.Rows[15].Cells[16].Value);
                 Assert.Equal("\u0001\u0002CB", form.ConfigString[4]);
-                Assert.Equal("UNIT-1  ", form.DeviceName.Text);
+                Assert.Equal("HALL    ", form.DeviceName.Text);
                 Assert.Equal("0x02", form.ResetSource.Text);
             });
         }

@@ -73,6 +73,7 @@ namespace ExtenderConfig.Tests
             Ui.Run(() =>
             {
                 Form1 form = Ui.Start();
+                form.SerialNumber.Text = "12345";
                 string path = HexFile(0x84, 0x13);
                 string[] upgrade = null;
                 Ui.Answer(Ui.Press("Yes"), Ui.File(path), dialog =>

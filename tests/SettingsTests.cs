@@ -158,6 +158,8 @@ namespace ExtenderConfig.Tests
                 form.comboBoxColorSpaceSelect.SelectedIndex = 1;
                 form.ConfigString[0] = "\u0001\u0001A";
                 Ui.Call(form, "ConfigUpdate_Click");
+                form.BG0.SelectedIndex = 3;
+                form.BF0.SelectedIndex = 2;
 
                 Ui.Answer(Ui.Press("No"));
                 Ui.Call(form, "FactoryDefaultButton_Click");
@@ -171,6 +173,8 @@ namespace ExtenderConfig.Tests
                 Assert.Equal("Factory Defaults?|Set Unit to Factory Defaults?", Ui.Seen[1]);
                 Assert.Equal("RGB", form.labelColorSpace.Text);
                 Assert.Equal("", form.ConfigString[0]);
+                // The button info line shows the buttons just read
+                Assert.Equal("Function: None\nGroup   : None", Ui.Get<Label>(form, "labelButtonInfo").Text);
                 Assert.True(form.ToolBarOpenButton.Enabled);
                 Assert.Equal("0x02", form.ResetSource.Text);
             });

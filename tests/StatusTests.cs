@@ -45,6 +45,14 @@ namespace ExtenderConfig.Tests
                 Assert.True(form.timerElapsed.Enabled);
                 Assert.StartsWith("In Progress\n0.0", form.labelAutoOffTimer.Text);
 
+                // The count goes on from its start while another tab is shown
+                System.DateTime start = form.StartTime;
+                form.SystemTabs.SelectedTab = Ui.Get<TabPage>(form, "ButtonTab");
+                Ui.Ticks();
+                form.SystemTabs.SelectedTab = Ui.Get<TabPage>(form, "ControlTab");
+                Ui.Ticks();
+                Assert.Equal(start, form.StartTime);
+
                 unit.VideoInput = true;
                 Ui.Ticks();
                 Assert.False(form.labelAutoOffTimer.Visible);
