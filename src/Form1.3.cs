@@ -207,7 +207,7 @@ namespace GUI {
 			for (uint d = 1; d <= devices; d++)	{
 				// See if we can grab the next device description data
 				if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(d - 1, (ushort)4292, (ushort)((USBClass.USBDeviceMode == 1) ? 36277 : 17752), 6, MySbPath, 260) != 0) {
-					MySbPath.Append("Unknown");
+					MySbPath.Clear().Append("Unknown");
 				}
 				// Strip out any unwanted special characters from string
 				MySbPath.Replace("\t", "");
@@ -750,6 +750,7 @@ namespace GUI {
 					break;
 				case "Delay":
 					LabelSerialDelay.Visible = true;
+					SerialDelayTimeMM.Visible = true;
 					SerialDelayTimeSS.Visible = true;
 
 					SerialDelayInsertPB.Visible = true;

@@ -383,21 +383,10 @@ namespace GUI
 
       if ((EDIDData[24] & 224) != 0)
       {
-        // DPMS items are only ever checked here, never cleared, unless all three bits are 0.
-        if ((EDIDData[24] & 128) != 0)
-        {
-          DPMSList.SetItemCheckState(0, ((EDIDData[24] & 128) == 0) ? CheckState.Unchecked : CheckState.Checked);
-        }
-
-        if ((EDIDData[24] & 64) != 0)
-        {
-          DPMSList.SetItemCheckState(1, ((EDIDData[24] & 64) == 0) ? CheckState.Unchecked : CheckState.Checked);
-        }
-
-        if ((EDIDData[24] & 32) != 0)
-        {
-          DPMSList.SetItemCheckState(2, ((EDIDData[24] & 32) == 0) ? CheckState.Unchecked : CheckState.Checked);
-        }
+        // Each DPMS item follows its own bit, so a mode an earlier display had is cleared.
+        DPMSList.SetItemCheckState(0, ((EDIDData[24] & 128) == 0) ? CheckState.Unchecked : CheckState.Checked);
+        DPMSList.SetItemCheckState(1, ((EDIDData[24] & 64) == 0) ? CheckState.Unchecked : CheckState.Checked);
+        DPMSList.SetItemCheckState(2, ((EDIDData[24] & 32) == 0) ? CheckState.Unchecked : CheckState.Checked);
       }
       else
       {
@@ -449,7 +438,8 @@ namespace GUI
     private void HexOnlyKeyDown(object sender, KeyEventArgs e)
     {
       // KeyValue is the virtual-key code, so letters arrive uppercase whatever Shift does, and
-      // digit-row keys match '0'-'9'.
+      // digit-row keys match '0'-'9' even when Shift turns them into symbols, so Shift with a
+      // digit is refused.
       var letter = (char)e.KeyValue;
       // Back and Delete keep editing possible.
       if ((e.KeyCode == Keys.Back) ||
@@ -458,7 +448,7 @@ namespace GUI
         return;
       }
 
-      if (((letter < '0') || (letter > '9')) &&
+      if (((letter < '0') || (letter > '9') || e.Shift) &&
           ((letter < 'A') || (letter > 'F')))
       {
         e.SuppressKeyPress = true;

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using GUI;
 using Xunit;
@@ -64,6 +65,11 @@ namespace ExtenderConfig.Tests
                 form.SerialCommand.Text = "ON";
                 Ui.Call(form, "CommandInsertPB_Click");
                 form.comboBoxIRProtocol.SelectedIndex = 0;
+                // Shift with a digit key types a symbol, which the hex fields refuse
+                KeyEventArgs shiftedDigit = new KeyEventArgs(Keys.Shift | Keys.D1);
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form.textBoxIRLSB, new object[] { shiftedDigit });
+                Assert.True(shiftedDigit.SuppressKeyPress);
                 form.textBoxIRLSB.Text = "10";
                 form.textBoxIRLSBCmd.Text = "2A";
                 Ui.Call(form, "IRInsertPB_Click");

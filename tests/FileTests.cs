@@ -44,6 +44,14 @@ namespace ExtenderConfig.Tests
                 Assert.Equal(0, edid.Take(128).Sum(b => b) % 256);
                 Assert.Equal(0, edid.Skip(128).Sum(b => b) % 256);
 
+                // A display's power modes replace the ones shown before
+                CheckedListBox dpms = Ui.Get<CheckedListBox>(form, "DPMSList");
+                form.BinInfo.Rows[1].Cells[9].Value = "80";
+                form.DecodeEDID();
+                form.BinInfo.Rows[1].Cells[9].Value = "40";
+                form.DecodeEDID();
+                Assert.Equal(new[] { false, true, false }, Enumerable.Range(0, 3).Select(dpms.GetItemChecked));
+
                 // A wrong byte fails its block's checksum
                 form.BinInfo.Rows[2].Cells[5].Value = "7F";
                 form.DecodeEDID();
