@@ -224,7 +224,7 @@ namespace GUI
             int j = 0;           
             try{                
                 ConfigString.CopyTo(ConfigStringCopy, 0);
-                for (i = 0; i < 16; i++)
+                for (i = 0; i < MAXRS232STRINGS; i++)
                 {
                     // Byte 0 of the report is zeroed for every string.
                     System.Buffer.SetByte(USBClass.OutputReport03, 0, 0x00);

@@ -216,7 +216,7 @@ namespace GUI
             "38400",
             "57600",
             "115200"});
-                this.RS232UIBaudRate.Location = new System.Drawing.Point(262, MAXSERIALNUMBERLENGTH);
+                this.RS232UIBaudRate.Location = new System.Drawing.Point(262, 10);
                 this.RS232UIBaudRate.Name = "RS232UIBaudRate";
                 this.RS232UIBaudRate.Size = new System.Drawing.Size(64, 23);
                 this.RS232UIBaudRate.TabIndex = 91;
@@ -229,7 +229,7 @@ namespace GUI
                 this.LabelRS232UIParity.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                 this.LabelRS232UIParity.Location = new System.Drawing.Point(331, 41);
                 this.LabelRS232UIParity.Name = "LabelRS232UIParity";
-                this.LabelRS232UIParity.Size = new System.Drawing.Size(MAXCONFIGSTRINGSIZE, 15);
+                this.LabelRS232UIParity.Size = new System.Drawing.Size(31, 15);
                 this.LabelRS232UIParity.TabIndex = 89;
                 this.LabelRS232UIParity.Text = "Parity";
                 this.LabelRS232UIParity.Visible = false;
@@ -241,7 +241,7 @@ namespace GUI
                 this.LabelRS232UIBaudRate.Location = new System.Drawing.Point(331, 14);
                 this.LabelRS232UIBaudRate.Name = "LabelRS232UIBaudRate";
                 this.LabelRS232UIBaudRate.Size = new System.Drawing.Size(28, 15);
-                this.LabelRS232UIBaudRate.TabIndex = BUTTONSIZE;
+                this.LabelRS232UIBaudRate.TabIndex = 90;
                 this.LabelRS232UIBaudRate.Text = "Baud";
                 this.LabelRS232UIBaudRate.Visible = false;
                 // 
@@ -293,7 +293,7 @@ namespace GUI
             "38400",
             "57600",
             "115200"});
-                this.RS232BaudRate.Location = new System.Drawing.Point(83, MAXSERIALNUMBERLENGTH);
+                this.RS232BaudRate.Location = new System.Drawing.Point(83, 10);
                 this.RS232BaudRate.Name = "RS232BaudRate";
                 this.RS232BaudRate.Size = new System.Drawing.Size(64, 23);
                 this.RS232BaudRate.TabIndex = 1;
@@ -305,7 +305,7 @@ namespace GUI
                 this.LabelRS232Parity.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                 this.LabelRS232Parity.Location = new System.Drawing.Point(150, 41);
                 this.LabelRS232Parity.Name = "LabelRS232Parity";
-                this.LabelRS232Parity.Size = new System.Drawing.Size(MAXCONFIGSTRINGSIZE, 15);
+                this.LabelRS232Parity.Size = new System.Drawing.Size(31, 15);
                 this.LabelRS232Parity.TabIndex = 0;
                 this.LabelRS232Parity.Text = "Parity";
                 // 
@@ -564,7 +564,7 @@ namespace GUI
                 this.VCLineOUT.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
                 this.VCLineOUT.Location = new System.Drawing.Point(7, 246);
                 this.VCLineOUT.Name = "VCLineOUT";
-                this.VCLineOUT.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+                this.VCLineOUT.Size = new System.Drawing.Size(10, 15);
                 this.VCLineOUT.TabIndex = 73;
                 this.VCLineOUT.Text = ".";
                 this.VCLineOUT.Visible = false;

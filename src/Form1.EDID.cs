@@ -139,7 +139,7 @@ namespace GUI
       // 0x10, 0xAC gives 'D', 'E', 'L'.
       MFGName.Text = string.Concat(Convert.ToChar(((EDIDData[8] & 124) / 4) + 64),
         Convert.ToChar((((EDIDData[8] & 3) * 8) + ((EDIDData[9] & 224) / 32)) + 64),
-        Convert.ToChar((EDIDData[9] & MAXCONFIGSTRINGSIZE) + 64));
+        Convert.ToChar((EDIDData[9] & 31) + 64));
 
       // A code that decodes to anything other than three uppercase letters is marked red.
       if (char.IsUpper(MFGName.Text[0]) &&
@@ -175,9 +175,9 @@ namespace GUI
         MFGYear.Text = string.Empty;
       }
 
-      EDIDVersion.Text = (EDIDData[FIRMWARE_VER] + "." + EDIDData[19]);
+      EDIDVersion.Text = (EDIDData[18] + "." + EDIDData[19]);
 
-      if (EDIDData[FIRMWARE_VER] == 1)
+      if (EDIDData[18] == 1)
       {
         if (EDIDData[19] > 4)
         {

@@ -484,7 +484,7 @@ namespace GUI
 			this.SystemTabs.Controls.Add(this.IRTab);
 			this.SystemTabs.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.SystemTabs.HotTrack = true;
-			this.SystemTabs.ItemSize = new System.Drawing.Size(111, FIRMWARE_VER);
+			this.SystemTabs.ItemSize = new System.Drawing.Size(111, 18);
 			this.SystemTabs.Location = new System.Drawing.Point(4, 14);
 			this.SystemTabs.Margin = new System.Windows.Forms.Padding(2);
 			this.SystemTabs.Name = "SystemTabs";
@@ -716,7 +716,7 @@ namespace GUI
 			this.checkBoxI2CPolling.Location = new System.Drawing.Point(9, 69);
 			this.checkBoxI2CPolling.Margin = new System.Windows.Forms.Padding(2);
 			this.checkBoxI2CPolling.Name = "checkBoxI2CPolling";
-			this.checkBoxI2CPolling.Size = new System.Drawing.Size(64, FIRMWARE_VER);
+			this.checkBoxI2CPolling.Size = new System.Drawing.Size(64, 18);
 			this.checkBoxI2CPolling.TabIndex = 100;
 			this.checkBoxI2CPolling.TabStop = false;
 			this.checkBoxI2CPolling.Text = "Enabled";
@@ -724,7 +724,7 @@ namespace GUI
 			this.checkBoxI2CPolling.CheckedChanged += new System.EventHandler(this.checkBoxI2CPolling_CheckChanged);
 			this.labelI2CPolling.AutoSize = true;
 			this.labelI2CPolling.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.labelI2CPolling.Location = new System.Drawing.Point(MAXSERIALNUMBERLENGTH, 54);
+			this.labelI2CPolling.Location = new System.Drawing.Point(10, 54);
 			this.labelI2CPolling.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
 			this.labelI2CPolling.Name = "labelI2CPolling";
 			this.labelI2CPolling.Size = new System.Drawing.Size(62, 15);
@@ -736,7 +736,7 @@ namespace GUI
 			this.Encryption.Location = new System.Drawing.Point(97, 69);
 			this.Encryption.Margin = new System.Windows.Forms.Padding(2);
 			this.Encryption.Name = "Encryption";
-			this.Encryption.Size = new System.Drawing.Size(64, FIRMWARE_VER);
+			this.Encryption.Size = new System.Drawing.Size(64, 18);
 			this.Encryption.TabIndex = 65;
 			this.Encryption.TabStop = false;
 			this.Encryption.Text = "Enabled";
@@ -855,7 +855,7 @@ namespace GUI
 			this.LanUpdatePB.Click += new System.EventHandler(this.LanUpdatePB_Click);
 			this.LabelGateway.AutoSize = true;
 			this.LabelGateway.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.LabelGateway.Location = new System.Drawing.Point(6, CFGDATASIZE);
+			this.LabelGateway.Location = new System.Drawing.Point(6, 59);
 			this.LabelGateway.Name = "LabelGateway";
 			this.LabelGateway.Size = new System.Drawing.Size(45, 15);
 			this.LabelGateway.TabIndex = 14;
@@ -892,7 +892,7 @@ namespace GUI
 			this.GW1.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
 			this.GW1.Name = "GW1";
 			this.GW1.Size = new System.Drawing.Size(50, 20);
-			this.GW1.TabIndex = MAXSERIALNUMBERLENGTH;
+			this.GW1.TabIndex = 10;
 			this.GW1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.GW1.Value = new decimal(new int[] { 255, 0, 0, 0 });
 			this.GW1.ValueChanged += new System.EventHandler(this.IPGWSB_ValueChanged);

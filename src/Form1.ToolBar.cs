@@ -196,7 +196,7 @@ namespace GUI {
 
 
                         //Write Configuration Strings   
-                        for (int idx = 0; idx < 16; idx++)
+                        for (int idx = 0; idx < MAXRS232STRINGS; idx++)
                         {
                             char[] dataOut = ConfigString[idx].ToCharArray();
                             for (j = 0; j < dataOut.Length; j++)
@@ -333,7 +333,7 @@ namespace GUI {
                         #region Device Name and Serial Number Storage
                         
                         // Device Name Storage
-                        for (int i = 0; i < 8; i++)
+                        for (int i = 0; i < MAXDEVNAMELENGTH; i++)
                         {
                             OpenConfigData[12+i] = (byte)DeviceName.Text.PadRight(MAXDEVNAMELENGTH, ' ')[i];
                         }
@@ -374,11 +374,11 @@ namespace GUI {
                             {
                                 USBClass.OutputReport03[3] = 0;
                             }
-                            USBClass.OutputReport03[1] = MAXCONFIGSTRINGSIZE;
+                            USBClass.OutputReport03[1] = 31;
                             USBClass.OutputReport03[2] = (byte)j;
                             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                             USBClass.USBWaitReport1(USBClass.SelectedUSBDevice,
-                                MAXCONFIGSTRINGSIZE, MAXCONFIGSTRINGSIZE);
+                                31, 31);
 
                             // Button toggle bit
                             if ((OpenConfigData[316] & (1 << j)) != 0)
@@ -497,7 +497,7 @@ namespace GUI {
                         // characters, so every string is MAXCONFIGSTRINGSIZE characters long.
                         DataCount = 407;
 
-                        for (int idx = 0; idx < 16; idx++)
+                        for (int idx = 0; idx < MAXRS232STRINGS; idx++)
                         {
                             for (int i = 0; i < MAXCONFIGSTRINGSIZE; i++)
                             {

@@ -677,8 +677,8 @@ namespace GUI
                 // Setting the count of found devices to zero makes the reset unit look newly found
                 // the next time the device list is compared.
                 USBClass.LastUSBDevicesFound = 0;
-                // Clears all 16 configuration strings, matching MAXRS232STRINGS.
-                for (int i = 0; i < 16; i++)
+                // Clears all configuration strings.
+                for (int i = 0; i < MAXRS232STRINGS; i++)
                     ConfigString[i] = "";
 
                 ConfigRTB.Text = "";

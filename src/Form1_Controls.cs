@@ -278,7 +278,7 @@ namespace GUI
             this.labelRightGroup.AutoSize = true;
             this.labelRightGroup.Location = new System.Drawing.Point(324, 52);
             this.labelRightGroup.Name = "labelRightGroup";
-            this.labelRightGroup.Size = new System.Drawing.Size(CFGDATASIZE, 15);
+            this.labelRightGroup.Size = new System.Drawing.Size(59, 15);
             this.labelRightGroup.TabIndex = 114;
             this.labelRightGroup.Text = "Radio Group";
             // 
@@ -287,7 +287,7 @@ namespace GUI
             this.labelLeftGroup.AutoSize = true;
             this.labelLeftGroup.Location = new System.Drawing.Point(178, 52);
             this.labelLeftGroup.Name = "labelLeftGroup";
-            this.labelLeftGroup.Size = new System.Drawing.Size(CFGDATASIZE, 15);
+            this.labelLeftGroup.Size = new System.Drawing.Size(59, 15);
             this.labelLeftGroup.TabIndex = 113;
             this.labelLeftGroup.Text = "Radio Group";
             // 
@@ -973,7 +973,7 @@ namespace GUI
             this.ImageSize.Location = new System.Drawing.Point(174, 88);
             this.ImageSize.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.ImageSize.Name = "ImageSize";
-            this.ImageSize.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.ImageSize.Size = new System.Drawing.Size(10, 15);
             this.ImageSize.TabIndex = 72;
             this.ImageSize.Text = ".";
             // 
@@ -984,7 +984,7 @@ namespace GUI
             this.LabelSize.Location = new System.Drawing.Point(122, 88);
             this.LabelSize.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.LabelSize.Name = "LabelSize";
-            this.LabelSize.Size = new System.Drawing.Size(MAXCONFIGSTRINGSIZE, 13);
+            this.LabelSize.Size = new System.Drawing.Size(31, 13);
             this.LabelSize.TabIndex = 73;
             this.LabelSize.Text = "Size";
             // 
@@ -994,7 +994,7 @@ namespace GUI
             this.ColorType.Location = new System.Drawing.Point(173, 205);
             this.ColorType.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.ColorType.Name = "ColorType";
-            this.ColorType.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.ColorType.Size = new System.Drawing.Size(10, 15);
             this.ColorType.TabIndex = 86;
             this.ColorType.Text = ".";
             // 
@@ -1002,7 +1002,7 @@ namespace GUI
             // 
             this.LabelHeader.AutoSize = true;
             this.LabelHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelHeader.Location = new System.Drawing.Point(6, MAXSERIALNUMBERLENGTH);
+            this.LabelHeader.Location = new System.Drawing.Point(6, 10);
             this.LabelHeader.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.LabelHeader.Name = "LabelHeader";
             this.LabelHeader.Size = new System.Drawing.Size(48, 13);
@@ -1026,7 +1026,7 @@ namespace GUI
             this.Gamma.Location = new System.Drawing.Point(173, 173);
             this.Gamma.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.Gamma.Name = "Gamma";
-            this.Gamma.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.Gamma.Size = new System.Drawing.Size(10, 15);
             this.Gamma.TabIndex = 84;
             this.Gamma.Text = ".";
             // 
@@ -1036,7 +1036,7 @@ namespace GUI
             this.MFGWeek.Location = new System.Drawing.Point(76, 50);
             this.MFGWeek.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.MFGWeek.Name = "MFGWeek";
-            this.MFGWeek.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.MFGWeek.Size = new System.Drawing.Size(10, 15);
             this.MFGWeek.TabIndex = 57;
             this.MFGWeek.Text = ".";
             // 
@@ -1046,7 +1046,7 @@ namespace GUI
             this.Interface.Location = new System.Drawing.Point(76, 88);
             this.Interface.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.Interface.Name = "Interface";
-            this.Interface.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.Interface.Size = new System.Drawing.Size(10, 15);
             this.Interface.TabIndex = 70;
             this.Interface.Text = ".";
             // 
@@ -1100,7 +1100,7 @@ namespace GUI
             this.SN.Location = new System.Drawing.Point(174, 50);
             this.SN.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.SN.Name = "SN";
-            this.SN.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.SN.Size = new System.Drawing.Size(10, 15);
             this.SN.TabIndex = 55;
             this.SN.Text = ".";
             // 
@@ -1127,7 +1127,7 @@ namespace GUI
             this.ColorDepth.Location = new System.Drawing.Point(173, 189);
             this.ColorDepth.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.ColorDepth.Name = "ColorDepth";
-            this.ColorDepth.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.ColorDepth.Size = new System.Drawing.Size(10, 15);
             this.ColorDepth.TabIndex = 82;
             this.ColorDepth.Text = ".";
             // 
@@ -1137,8 +1137,8 @@ namespace GUI
             this.MFGYear.Location = new System.Drawing.Point(76, 70);
             this.MFGYear.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.MFGYear.Name = "MFGYear";
-            this.MFGYear.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
-            this.MFGYear.TabIndex = CFGDATASIZE;
+            this.MFGYear.Size = new System.Drawing.Size(10, 15);
+            this.MFGYear.TabIndex = 59;
             this.MFGYear.Text = ".";
             // 
             // EstTimingList
@@ -1226,7 +1226,7 @@ namespace GUI
             // 
             this.LabelChecksum.AutoSize = true;
             this.LabelChecksum.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelChecksum.Location = new System.Drawing.Point(122, MAXSERIALNUMBERLENGTH);
+            this.LabelChecksum.Location = new System.Drawing.Point(122, 10);
             this.LabelChecksum.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.LabelChecksum.Name = "LabelChecksum";
             this.LabelChecksum.Size = new System.Drawing.Size(51, 13);
@@ -1237,7 +1237,7 @@ namespace GUI
             // 
             this.LabelDPMS.AutoSize = true;
             this.LabelDPMS.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelDPMS.Location = new System.Drawing.Point(430, MAXSERIALNUMBERLENGTH);
+            this.LabelDPMS.Location = new System.Drawing.Point(430, 10);
             this.LabelDPMS.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.LabelDPMS.Name = "LabelDPMS";
             this.LabelDPMS.Size = new System.Drawing.Size(74, 13);
@@ -1250,7 +1250,7 @@ namespace GUI
             this.Model.Location = new System.Drawing.Point(174, 30);
             this.Model.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.Model.Name = "Model";
-            this.Model.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.Model.Size = new System.Drawing.Size(10, 15);
             this.Model.TabIndex = 53;
             this.Model.Text = ".";
             // 
@@ -1275,7 +1275,7 @@ namespace GUI
             this.MFGName.Location = new System.Drawing.Point(76, 30);
             this.MFGName.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.MFGName.Name = "MFGName";
-            this.MFGName.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.MFGName.Size = new System.Drawing.Size(10, 15);
             this.MFGName.TabIndex = 49;
             this.MFGName.Text = ".";
             // 
@@ -1285,17 +1285,17 @@ namespace GUI
             this.EDIDVersion.Location = new System.Drawing.Point(174, 70);
             this.EDIDVersion.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.EDIDVersion.Name = "EDIDVersion";
-            this.EDIDVersion.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.EDIDVersion.Size = new System.Drawing.Size(10, 15);
             this.EDIDVersion.TabIndex = 61;
             this.EDIDVersion.Text = ".";
             // 
             // Checksum
             // 
             this.Checksum.AutoSize = true;
-            this.Checksum.Location = new System.Drawing.Point(174, MAXSERIALNUMBERLENGTH);
+            this.Checksum.Location = new System.Drawing.Point(174, 10);
             this.Checksum.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.Checksum.Name = "Checksum";
-            this.Checksum.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.Checksum.Size = new System.Drawing.Size(10, 15);
             this.Checksum.TabIndex = 63;
             this.Checksum.Text = ".";
             // 
@@ -1313,10 +1313,10 @@ namespace GUI
             // HeaderPF
             // 
             this.HeaderPF.AutoSize = true;
-            this.HeaderPF.Location = new System.Drawing.Point(76, MAXSERIALNUMBERLENGTH);
+            this.HeaderPF.Location = new System.Drawing.Point(76, 10);
             this.HeaderPF.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             this.HeaderPF.Name = "HeaderPF";
-            this.HeaderPF.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.HeaderPF.Size = new System.Drawing.Size(10, 15);
             this.HeaderPF.TabIndex = 50;
             this.HeaderPF.Text = ".";
             // 
@@ -1371,7 +1371,7 @@ namespace GUI
             this.GetInputReportButton.Location = new System.Drawing.Point(222, 52);
             this.GetInputReportButton.Margin = new System.Windows.Forms.Padding(2);
             this.GetInputReportButton.Name = "GetInputReportButton";
-            this.GetInputReportButton.Size = new System.Drawing.Size(108, MAXCONFIGSTRINGSIZE);
+            this.GetInputReportButton.Size = new System.Drawing.Size(108, 31);
             this.GetInputReportButton.TabIndex = 4;
             this.GetInputReportButton.TabStop = false;
             this.GetInputReportButton.Text = "Get Report";
