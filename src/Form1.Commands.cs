@@ -41,7 +41,7 @@ namespace GUI
         private void SerialInsertPB_Click(object sender, EventArgs e)
         {
             string temp = Regex.Unescape(Regex.Replace(Regex.Escape(SerialCommand.Text),
-            @"&h([0-9a-dA-F]{2})", @"\u00$1", RegexOptions.IgnoreCase));
+            @"&h([0-9a-fA-F]{2})", @"\u00$1", RegexOptions.IgnoreCase));
             if (temp.Length == 0)
             {
                 return;
@@ -139,7 +139,7 @@ namespace GUI
                     temp = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSBCmd.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString();
-                    irstring = comboBoxIRProtocol.Text + "- 0x" + textBoxIRLSB.Text.ToString() + ", 0x" + textBoxIRLSBCmd.Text.ToString();
+                    irstring = comboBoxIRProtocol.Text + "- 0x" + textBoxIRLSB.Text + ", 0x" + textBoxIRLSBCmd.Text;
                     break;
                 case "Sony":
                 case "NEC Ext":
@@ -147,14 +147,14 @@ namespace GUI
                     Convert.ToChar(UInt32.Parse(textBoxIRLSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRMSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSBCmd.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString();
-                    irstring = comboBoxIRProtocol.Text + "- 0x" + textBoxIRLSB.Text.ToString() + ", 0x" + textBoxIRMSB.Text.ToString() + ", 0x" + textBoxIRLSBCmd.Text.ToString();
+                    irstring = comboBoxIRProtocol.Text + "- 0x" + textBoxIRLSB.Text + ", 0x" + textBoxIRMSB.Text + ", 0x" + textBoxIRLSBCmd.Text;
                     break;
                 case "Samsung":
                     temp = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRMSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSBCmd.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString();
-                    irstring = comboBoxIRProtocol.Text + "- 0x" + textBoxIRLSB.Text.ToString() + ", 0x" + textBoxIRMSB.Text.ToString() + ", 0x" + textBoxIRLSBCmd.Text.ToString();
+                    irstring = comboBoxIRProtocol.Text + "- 0x" + textBoxIRLSB.Text + ", 0x" + textBoxIRMSB.Text + ", 0x" + textBoxIRLSBCmd.Text;
                     break;
                 case "Not Used":
                     temp = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString();
@@ -163,7 +163,7 @@ namespace GUI
                 case "Learned":
                     temp = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
                     Convert.ToChar(UInt32.Parse(comboBoxIRLocation.Text, global::System.Globalization.NumberStyles.Integer)).ToString();
-                    irstring = comboBoxIRProtocol.Text + "- " + comboBoxIRLocation.Text.ToString();
+                    irstring = comboBoxIRProtocol.Text + "- " + comboBoxIRLocation.Text;
                     break;
                 default:
                     break;
@@ -227,7 +227,7 @@ namespace GUI
                 for (i = 0; i < MAXRS232STRINGS; i++)
                 {
                     // Byte 0 of the report is zeroed for every string.
-                    System.Buffer.SetByte(USBClass.OutputReport03, 0, 0x00);
+                    USBClass.OutputReport03[0] = 0x00;
                     if (ConfigStringCopy[i].Length != 0)
                     {
                         // Payload bytes start at index 4. Only the string's characters and one
@@ -243,9 +243,9 @@ namespace GUI
 
                     // Byte 1 holds the operation code, byte 2 the string index (0 to 15) and byte
                     // 3 the maximum string size.
-                    USBClass.OutputReport03[1] = (byte)35;
+                    USBClass.OutputReport03[1] = 35;
                     USBClass.OutputReport03[2] = (byte)i;
-                    USBClass.OutputReport03[3] = (byte)MAXCONFIGSTRINGSIZE;
+                    USBClass.OutputReport03[3] = MAXCONFIGSTRINGSIZE;
                     lbl.Text = "Updating String #" + i.ToString() + Environment.NewLine + "One Moment ...";
                     Application.DoEvents();
                     USBClass.USBSendReport(USBClass.SelectedUSBDevice);

@@ -49,15 +49,11 @@ namespace GUI
             break;
           }
 
-          //Integer overflow
-          //* Added tmp variable to stop overflow assignment error
-
-          var tmp = calculatedCheckSum;
-          EDIDData[k] = (byte) byte.Parse(
+          EDIDData[k] = byte.Parse(
             BinInfo.Rows[j].Cells[(k % 16) + 1].Value.ToString(),
             System.Globalization.NumberStyles.HexNumber);
           // The checksum is the byte sum modulo 256, and a valid 128-byte block sums to 0.
-          calculatedCheckSum = (byte) (tmp + EDIDData[k]);
+          calculatedCheckSum = (byte) (calculatedCheckSum + EDIDData[k]);
           k++;
         }
 
@@ -127,10 +123,10 @@ namespace GUI
       else
       {
         // Bytes 12-15 form a little-endian 32-bit serial, shown in decimal.
-        uint serialNumberPtr = (uint)(0 + (EDIDData[12]
+        uint serialNumberPtr = (uint)(EDIDData[12]
           + ((uint)EDIDData[13] << 8)
           + ((uint)EDIDData[14] << 16)
-          + ((uint)EDIDData[15] << 24)));
+          + ((uint)EDIDData[15] << 24));
 
         SN.Text = serialNumberPtr.ToString("D");
       }
@@ -344,10 +340,10 @@ namespace GUI
         }
 
         // Bits 3-0 are analog sync flags, shown in items 1-4.
-        AnalogList.SetItemCheckState(1, ((EDIDData[20] & 15 & 8) == 0) ? CheckState.Unchecked : CheckState.Checked);
-        AnalogList.SetItemCheckState(2, ((EDIDData[20] & 15 & 4) == 0) ? CheckState.Unchecked : CheckState.Checked);
-        AnalogList.SetItemCheckState(3, ((EDIDData[20] & 15 & 2) == 0) ? CheckState.Unchecked : CheckState.Checked);
-        AnalogList.SetItemCheckState(4, ((EDIDData[20] & 15 & 1) == 0) ? CheckState.Unchecked : CheckState.Checked);
+        AnalogList.SetItemCheckState(1, ((EDIDData[20] & 8) == 0) ? CheckState.Unchecked : CheckState.Checked);
+        AnalogList.SetItemCheckState(2, ((EDIDData[20] & 4) == 0) ? CheckState.Unchecked : CheckState.Checked);
+        AnalogList.SetItemCheckState(3, ((EDIDData[20] & 2) == 0) ? CheckState.Unchecked : CheckState.Checked);
+        AnalogList.SetItemCheckState(4, ((EDIDData[20] & 1) == 0) ? CheckState.Unchecked : CheckState.Checked);
       }
 
       // Both bytes nonzero give a size in cm. In 1.4 exactly one nonzero byte is an aspect ratio

@@ -6,7 +6,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Security.Permissions;
 
-using USBTimer = System.Windows.Forms.Timer;
 using Microsoft.Win32;
 
 namespace GUI {
@@ -286,7 +285,7 @@ namespace GUI {
 
 				// Group 3 is the text after "checkBoxIO" and one digit, for example "Power" in
 				// checkBoxIO2Power. A name that does not match is sent as input (0).
-				switch (Regex.Split(MyContainer.Name, "(checkBoxIO)(\\d)(.*?)$")[3].ToString()) {
+				switch (Regex.Split(MyContainer.Name, "(checkBoxIO)(\\d)(.*?)$")[3]) {
 					case "Input":
 					default:
 						USBClass.OutputReport03[3] = 0;
@@ -315,9 +314,9 @@ namespace GUI {
 
 				// The picture box Tag must end in "line,state", for example "3,1". Group 1 is the
 				// line and group 2 the state. Any state other than 1 is sent as OFF.
-				USBClass.OutputReport03[2] = (byte)int.Parse(Regex.Split(MyContainer.Tag.ToString(), "(\\d),(\\d)$")[1].ToString());
+				USBClass.OutputReport03[2] = (byte)int.Parse(Regex.Split(MyContainer.Tag.ToString(), "(\\d),(\\d)$")[1]);
 
-				switch (Regex.Split(MyContainer.Tag.ToString(), "(\\d),(\\d)$")[2].ToString()) {
+				switch (Regex.Split(MyContainer.Tag.ToString(), "(\\d),(\\d)$")[2]) {
 					case "0":
 						USBClass.OutputReport03[3] = (int)IOConfig.OFF;
 						break;
@@ -434,7 +433,7 @@ namespace GUI {
 
 		// Method to decode config string into empty characters
 		public string DecodeRS232String(string Input) {
-			char[] ConfigBytes = new char[32];
+			char[] ConfigBytes;
 			int i = 0;
 			int s = 0;
 
@@ -630,23 +629,23 @@ namespace GUI {
 								switch (length_protocol) {
 									case 5:
 										ConfigRTB.AppendText("Sony-");
-										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[(int)i]).ToString("X2") + ", ");
-										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[(int)i + 1]).ToString("X2") + ", ");
-										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[(int)i + 2]).ToString("X2"));
+										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i]).ToString("X2") + ", ");
+										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i + 1]).ToString("X2") + ", ");
+										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i + 2]).ToString("X2"));
 										i = i + 3;
 										break;
 									case 6:
 										ConfigRTB.AppendText("NEC Ext-");
-										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[(int)i]).ToString("X2") + ", ");
-										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[(int)i + 1]).ToString("X2") + ", ");
-										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[(int)i + 2]).ToString("X2"));
+										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i]).ToString("X2") + ", ");
+										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i + 1]).ToString("X2") + ", ");
+										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i + 2]).ToString("X2"));
 										i = i + 3;
 										break;
 									case 7:
 										ConfigRTB.AppendText("Samsung-");
-										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[(int)i]).ToString("X2") + ", ");
-										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[(int)i + 1]).ToString("X2") + ", ");
-										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[(int)i + 2]).ToString("X2"));
+										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i]).ToString("X2") + ", ");
+										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i + 1]).ToString("X2") + ", ");
+										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i + 2]).ToString("X2"));
 										i = i + 3;
 										break;
 									// Protocol 8 has no payload, which matches the 2-char size
@@ -656,7 +655,7 @@ namespace GUI {
 										break;
 									case 9:
 										ConfigRTB.AppendText("Learned-");
-										ConfigRTB.AppendText(Convert.ToInt16(ConfigBytes[(int)i]).ToString(""));
+										ConfigRTB.AppendText(Convert.ToInt16(ConfigBytes[i]).ToString());
 										i++;
 										break;
 								}

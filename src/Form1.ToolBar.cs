@@ -89,12 +89,12 @@ namespace GUI {
                         // write data per bit mask - 1st of three bytes of bit mask data
                         byte ButtonEnable = Convert.ToByte((BE0.Checked ? 1 : 0) | (BE1.Checked ? 2 : 0) | (BE2.Checked ? 4 : 0) | (BE3.Checked ? 8 : 0) |
                                                     (BE4.Checked ? 16 : 0) | (BE5.Checked ? 32 : 0) | (BE6.Checked ? 64 : 0) | (BE7.Checked ? 128 : 0));
-                        SaveDataStream.WriteLine(Convert.ToByte(ButtonEnable).ToString("X2"));
+                        SaveDataStream.WriteLine(ButtonEnable.ToString("X2"));
 
                         // write data per bit mask - 2nd of three bytes of bit mask data
                         byte ButtonToggle = Convert.ToByte((BT0.SelectedIndex == 0 ? 0 : 1) | (BT1.SelectedIndex == 0 ? 0 : 2) | (BT2.SelectedIndex == 0 ? 0 : 4) | (BT3.SelectedIndex == 0 ? 0 : 8) |
                                                     (BT4.SelectedIndex == 0 ? 0 : 16) | (BT5.SelectedIndex == 0 ? 0 : 32) | (BT6.SelectedIndex == 0 ? 0 : 64) | (BT7.SelectedIndex == 0 ? 0 : 128));
-                        SaveDataStream.WriteLine(Convert.ToByte(ButtonToggle).ToString("X2"));
+                        SaveDataStream.WriteLine(ButtonToggle.ToString("X2"));
 
 
                         // Write Button Macro Strings to file
@@ -220,12 +220,12 @@ namespace GUI {
                 catch (DataException exc)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = exc.Message.ToString();
+                    LabelUSBError.Text = exc.Message;
                 }
                 catch (FormatException exc)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = exc.Message.ToString();
+                    LabelUSBError.Text = exc.Message;
                 }
                 catch (ArgumentOutOfRangeException exc)
                 {
@@ -352,7 +352,7 @@ namespace GUI {
 
                         #region Write Configuration Into Device
 
-                        AutoOffTimeDelay.Value = (decimal)OpenConfigData[39];
+                        AutoOffTimeDelay.Value = OpenConfigData[39];
                         AutoOffDelayTime_ValueChanged(sender, e);
 
                         // Byte 39 is applied through the AutoOffTimeDelay control's handler, then
@@ -535,7 +535,7 @@ namespace GUI {
                     finally
                     {
                         if (OpenDataStream != null)
-                            ((IDisposable)OpenDataStream).Dispose();
+                            OpenDataStream.Dispose();
                     }
                 }
                 #region Catches
@@ -543,15 +543,15 @@ namespace GUI {
                 catch (DataException exc)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = exc.Message.ToString();
-                    MessageBox.Show(exc.Message.ToString(), exc.Message.ToString(),
+                    LabelUSBError.Text = exc.Message;
+                    MessageBox.Show(exc.Message, exc.Message,
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                 }
                 catch (FormatException exc)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = exc.Message.ToString();
-                    MessageBox.Show(exc.Message.ToString(), exc.Message.ToString(),
+                    LabelUSBError.Text = exc.Message;
+                    MessageBox.Show(exc.Message, exc.Message,
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                 }
                 catch (ArgumentOutOfRangeException exc)
@@ -625,12 +625,12 @@ namespace GUI {
                 catch (DataException exc)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = exc.Message.ToString();
+                    LabelUSBError.Text = exc.Message;
                 }
                 catch (FormatException exc)
                 {
                     LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    LabelUSBError.Text = exc.Message.ToString();
+                    LabelUSBError.Text = exc.Message;
                 }
                 catch (ArgumentOutOfRangeException exc)
                 {
@@ -700,9 +700,9 @@ namespace GUI {
                                 // version byte split into nibbles (0x21 gives 2 and 1), and a
                                 // big-endian 16-bit signature.
                                 USBClass.DevCode = USBClass.Memory[(RecordLength + 1) * 512 - 4];
-                                USBClass.New_FW_HB = (int)USBClass.Memory[(RecordLength + 1) * 512 - 3] / 16; // extract firmware version from end of flash memory
-                                USBClass.New_FW_LB = (int)USBClass.Memory[(RecordLength + 1) * 512 - 3] % 16;
-                                USBClass.FileSig = ((int)USBClass.Memory[(RecordLength + 1) * 512 - 2] << 8) | USBClass.Memory[(RecordLength + 1) * 512 - 1];
+                                USBClass.New_FW_HB = USBClass.Memory[(RecordLength + 1) * 512 - 3] / 16; // extract firmware version from end of flash memory
+                                USBClass.New_FW_LB = USBClass.Memory[(RecordLength + 1) * 512 - 3] % 16;
+                                USBClass.FileSig = (USBClass.Memory[(RecordLength + 1) * 512 - 2] << 8) | USBClass.Memory[(RecordLength + 1) * 512 - 1];
                                 if (USBClass.DevCode != 0x84 || USBClass.FileSig != 0x008B8C)
                                 {
                                    MessageBox.Show("The selected file is not recognized!", "Hex File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -797,17 +797,17 @@ namespace GUI {
                                         // in hex.
                                         USBClass.USBGetReport1(USBClass.SelectedUSBDevice,
                                             FIRMWARE_VER);
-                                        USBClass.Current_FW_HB = (int)USBClass.InputReport01[6] / 16;
-                                        USBClass.Current_FW_LB = (int)USBClass.InputReport01[6] % 16;
+                                        USBClass.Current_FW_HB = USBClass.InputReport01[6] / 16;
+                                        USBClass.Current_FW_LB = USBClass.InputReport01[6] % 16;
 
                                         WaitMessage.Text = "";
 
                                         using (frmUpgrade frmInfoDlg = new frmUpgrade("Software - " + SOFTWARE_VERSION,
-                                           "Bootloader - V" + ((int)USBClass.InputReport01[4] / 16).ToString("X")
-                                            + "." + ((int)USBClass.InputReport01[4] % 16).ToString("X"), "Serial # - " +
+                                           "Bootloader - V" + (USBClass.InputReport01[4] / 16).ToString("X")
+                                            + "." + (USBClass.InputReport01[4] % 16).ToString("X"), "Serial # - " +
                                             SerialNumberText, "Firmware"))
                                         {
-                                            DialogResult result = frmInfoDlg.ShowDialog();
+                                            frmInfoDlg.ShowDialog();
                                         }
                                         #endregion
                                     }
@@ -831,12 +831,12 @@ namespace GUI {
                     catch (DataException exc)
                     {
                         LabelUSBError.BackColor = System.Drawing.Color.Red;
-                        LabelUSBError.Text = exc.Message.ToString();
+                        LabelUSBError.Text = exc.Message;
                     }
                     catch (FormatException exc)
                     {
                         LabelUSBError.BackColor = System.Drawing.Color.Red;
-                        LabelUSBError.Text = exc.Message.ToString();
+                        LabelUSBError.Text = exc.Message;
                     }
                     catch (ArgumentOutOfRangeException exc)
                     {
@@ -981,7 +981,7 @@ namespace GUI {
         public void CheckInstance()
         {
             string processName, moduleFName;
-            moduleFName = Process.GetCurrentProcess().MainModule.ModuleName.ToString();
+            moduleFName = Process.GetCurrentProcess().MainModule.ModuleName;
             processName = Path.GetFileNameWithoutExtension(moduleFName);
 
             if (Process.GetProcessesByName(processName).Length > 1)

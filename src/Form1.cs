@@ -471,7 +471,7 @@ namespace GUI
 
             // Nicely request unique serial number explicitly, since we don't know if we
             // are in product mode yet.
-            if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, (ushort)0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8DB5 : 0x4558),
+            if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, 0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8DB5 : 0x4558),
                                                     4, RetValue, 260) != 0)
             {
                 // A nonzero return means the string read failed. "Unknown" is appended to whatever
@@ -522,7 +522,7 @@ namespace GUI
 
             // Opens the device with a report buffer size of 512. Open and Close bracket a single
             // control transfer, so the handle is not held between calls.
-            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(idx - 1, (ushort)0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8DB5 : 0x4558), 512)) == 0)
+            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(idx - 1, 0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8DB5 : 0x4558), 512)) == 0)
             {
                 SLAB_HID_DEVICE.Hid.SetTimeouts(1000, 1000);
 
@@ -563,11 +563,8 @@ namespace GUI
 
         public void FormAccess(bool type)
         {
-            // The mode is held as a constant so that type == true means enable and false means
-            // lock everything.
-            const Boolean mode = true;
-
-            if (type == mode)
+            // true enables the form, false locks everything.
+            if (type)
             {
                 // Extra check do not remove unless we have an EX-HDU-Series
                 if (USBClass.USBDeviceMode != 0)
@@ -691,7 +688,7 @@ namespace GUI
         {
            
             string SerialNumberHex, SerialNumberDecode;
-            DateTime SerialNumberValue = new DateTime();
+            DateTime SerialNumberValue;
 
             try
             {
@@ -700,12 +697,12 @@ namespace GUI
                     // number made in GetSerialNumber. Text that is not a number falls to the catch
                     // and is shown as it stands.
                     SerialNumberValue = SerialNumberValue.AddSeconds(Convert.ToDouble(SerialNumber.Text));
-                    SerialNumberDecode = SerialNumberValue.ToString() + " - (" + SerialNumber.Text.ToString() + ")";
+                    SerialNumberDecode = SerialNumberValue.ToString() + " - (" + SerialNumber.Text + ")";
                     
             }
             catch
             {
-                SerialNumberDecode = SerialNumber.Text.ToString();
+                SerialNumberDecode = SerialNumber.Text;
             }
             
 
@@ -725,7 +722,7 @@ namespace GUI
 
              using (frmAbout MyAbout = new frmAbout("Software - " + SOFTWARE_VERSION, "Firmware - V" + SerialNumberHex, "Serial # - " + SerialNumberDecode))
             {
-                DialogResult UserAction = MyAbout.ShowDialog();
+                MyAbout.ShowDialog();
             }
 
         }
