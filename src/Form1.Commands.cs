@@ -15,19 +15,19 @@ namespace GUI
             // Regex.Escape runs first so that other characters survive Unescape unchanged. Only
             // "&h" followed by two hex digits becomes a single character. For example, "AB&h0D"
             // becomes "AB" plus the character 0x0D, so the length is 3.
-            string temp = Regex.Unescape(Regex.Replace(Regex.Escape(SerialCommand.Text),
+            string text = Regex.Unescape(Regex.Replace(Regex.Escape(SerialCommand.Text),
               @"&h([0-9a-fA-F]{2})", @"\u00$1", RegexOptions.IgnoreCase));
-            if (temp.Length == 0) {
+            if (text.Length == 0) {
                 return;
             } 
             // The new step is checked against MAXCONFIGSTRINGSIZE before it is appended, using a
             // strict less-than comparison.
-            if (GetStringContent(FunctionList.SelectedIndex) + 1 + temp.Length < MAXCONFIGSTRINGSIZE)
+            if (GetStringContent(FunctionList.SelectedIndex) + 1 + text.Length < MAXCONFIGSTRINGSIZE)
             {
                 // A command step is laid out as flag 0x04, then one length character, then the
                 // payload. Each character is cast to a byte when sent, so only its low eight bits
                 // reach the unit.
-                ConfigString[FunctionList.SelectedIndex] += Convert.ToChar(0x04).ToString() + Convert.ToChar(temp.Length).ToString() + temp;
+                ConfigString[FunctionList.SelectedIndex] += Convert.ToChar(0x04).ToString() + Convert.ToChar(text.Length).ToString() + text;
                 ConfigRTB.SelectionColor = System.Drawing.Color.Blue;
                 ConfigRTB.AppendText(" Command - ");
                 ConfigRTB.SelectionColor = System.Drawing.Color.Black;
@@ -40,13 +40,13 @@ namespace GUI
 
         private void SerialInsertPB_Click(object sender, EventArgs e)
         {
-            string temp = Regex.Unescape(Regex.Replace(Regex.Escape(SerialCommand.Text),
+            string text = Regex.Unescape(Regex.Replace(Regex.Escape(SerialCommand.Text),
             @"&h([0-9a-fA-F]{2})", @"\u00$1", RegexOptions.IgnoreCase));
-            if (temp.Length == 0)
+            if (text.Length == 0)
             {
                 return;
             } 
-            if (GetStringContent(FunctionList.SelectedIndex) + 1 + temp.Length < MAXCONFIGSTRINGSIZE)
+            if (GetStringContent(FunctionList.SelectedIndex) + 1 + text.Length < MAXCONFIGSTRINGSIZE)
             {
                 int Flag = 1;
                 string strID;
@@ -71,7 +71,7 @@ namespace GUI
                         strID = " Serial - ";
                         break;
                 }            
-                ConfigString[FunctionList.SelectedIndex] += Convert.ToChar(Flag).ToString() + Convert.ToChar(temp.Length).ToString() + temp;
+                ConfigString[FunctionList.SelectedIndex] += Convert.ToChar(Flag).ToString() + Convert.ToChar(text.Length).ToString() + text;
                 ConfigRTB.SelectionColor = System.Drawing.Color.Blue;
                 ConfigRTB.AppendText(strID);
                 ConfigRTB.SelectionColor = System.Drawing.Color.Black;
@@ -125,7 +125,7 @@ namespace GUI
 
         private void IRInsertPB_Click(object sender, EventArgs e)
         {
-            string temp = "";
+            string step = "";
             string irstring = "";
             // Every IR step starts with flag 6 and the protocol ID. Address and command fields are
             // parsed as hex, and the learned location is parsed as decimal. Empty or invalid text
@@ -136,32 +136,32 @@ namespace GUI
                 case "Sharp":
                 case "RCA":
                 case "RC5":
-                    temp = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
+                    step = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSBCmd.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString();
                     irstring = comboBoxIRProtocol.Text + "- 0x" + textBoxIRLSB.Text + ", 0x" + textBoxIRLSBCmd.Text;
                     break;
                 case "Sony":
                 case "NEC Ext":
-                    temp = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
+                    step = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRMSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSBCmd.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString();
                     irstring = comboBoxIRProtocol.Text + "- 0x" + textBoxIRLSB.Text + ", 0x" + textBoxIRMSB.Text + ", 0x" + textBoxIRLSBCmd.Text;
                     break;
                 case "Samsung":
-                    temp = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
+                    step = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRMSB.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString() +
                     Convert.ToChar(UInt32.Parse(textBoxIRLSBCmd.Text, global::System.Globalization.NumberStyles.HexNumber)).ToString();
                     irstring = comboBoxIRProtocol.Text + "- 0x" + textBoxIRLSB.Text + ", 0x" + textBoxIRMSB.Text + ", 0x" + textBoxIRLSBCmd.Text;
                     break;
                 case "Not Used":
-                    temp = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString();
+                    step = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString();
                     irstring = comboBoxIRProtocol.Text + "- ";
                     break;
                 case "Learned":
-                    temp = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
+                    step = Convert.ToChar(6).ToString() + Convert.ToChar(IRGetProtocolID(comboBoxIRProtocol.Text)).ToString() +
                     Convert.ToChar(UInt32.Parse(comboBoxIRLocation.Text, global::System.Globalization.NumberStyles.Integer)).ToString();
                     irstring = comboBoxIRProtocol.Text + "- " + comboBoxIRLocation.Text;
                     break;
@@ -169,9 +169,9 @@ namespace GUI
                     break;
             }
                         
-            if (GetStringContent(FunctionList.SelectedIndex) + 1 + temp.Length < MAXCONFIGSTRINGSIZE)
+            if (GetStringContent(FunctionList.SelectedIndex) + 1 + step.Length < MAXCONFIGSTRINGSIZE)
             {
-                ConfigString[FunctionList.SelectedIndex] += temp;                
+                ConfigString[FunctionList.SelectedIndex] += step;                
                 ConfigRTB.SelectionColor = System.Drawing.Color.Blue;
                 ConfigRTB.AppendText(" IR - ");
                 ConfigRTB.SelectionColor = System.Drawing.Color.Black;
@@ -301,11 +301,11 @@ namespace GUI
             if (USBClass.FormUpdating)
                 return;
             Debug("Button Press Selected\n");
-            RadioButton temp = (RadioButton)sender;                      
+            RadioButton button = (RadioButton)sender;                      
             USBClass.OutputReport03[1] = 30;
             // The button number is taken from the first run of digits in the control name; for
             // example, "BP12" gives 12. A name with no digits makes Parse throw.
-            USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(temp.Name, @"\d+").Value);
+            USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(button.Name, @"\d+").Value);
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -316,10 +316,10 @@ namespace GUI
             if (USBClass.FormUpdating)
                 return;
             Debug("Button Enable Selected\n");
-            CheckBox temp = (CheckBox)sender;                      
+            CheckBox box = (CheckBox)sender;                      
             USBClass.OutputReport03[1] = 31;
-            USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(temp.Name, @"\d+").Value);
-            USBClass.OutputReport03[3] = (temp.Checked == true) ? (byte)1 : (byte)0;            
+            USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(box.Name, @"\d+").Value);
+            USBClass.OutputReport03[3] = (box.Checked == true) ? (byte)1 : (byte)0;            
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -330,10 +330,10 @@ namespace GUI
             if (USBClass.FormUpdating)
                 return;
             Debug("Button Type Changed\n");
-            ComboBox temp = (ComboBox)sender;                      
+            ComboBox list = (ComboBox)sender;                      
             USBClass.OutputReport03[1] = 48;
-            USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(temp.Name, @"\d+").Value);
-            USBClass.OutputReport03[3] = (byte)temp.SelectedIndex;            
+            USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(list.Name, @"\d+").Value);
+            USBClass.OutputReport03[3] = (byte)list.SelectedIndex;            
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -344,10 +344,10 @@ namespace GUI
             if (USBClass.FormUpdating)
                 return;
             Debug("Button Group Changed\n");
-            ComboBox temp = (ComboBox)sender;            
+            ComboBox list = (ComboBox)sender;            
             USBClass.OutputReport03[1] = 49;
-            USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(temp.Name, @"\d+").Value);
-            USBClass.OutputReport03[3] = (byte)temp.SelectedIndex;            
+            USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(list.Name, @"\d+").Value);
+            USBClass.OutputReport03[3] = (byte)list.SelectedIndex;            
             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
         }
 
@@ -362,10 +362,10 @@ namespace GUI
             if (!USBClass.FormUpdating)
             {
                 Debug("Button Function Changed\n");
-                ComboBox temp = (ComboBox)sender;            
+                ComboBox list = (ComboBox)sender;            
                 USBClass.OutputReport03[1] = 50;
-                USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(temp.Name, @"\d+").Value);
-                USBClass.OutputReport03[3] = (byte)temp.SelectedIndex;            
+                USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(list.Name, @"\d+").Value);
+                USBClass.OutputReport03[3] = (byte)list.SelectedIndex;            
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
             }
 
@@ -382,17 +382,17 @@ namespace GUI
                 foreach (Control c in panelButton.Controls){                              
                     if (c.GetType().Name == "TextBox")
                     {
-                        TextBox temp = (TextBox)c;
+                        TextBox nameBox = (TextBox)c;
                         USBClass.OutputReport03[1] = 45;
-                        USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(temp.Name, @"\d+").Value);
+                        USBClass.OutputReport03[2] = (byte)Int32.Parse(Regex.Match(nameBox.Name, @"\d+").Value);
                         // Double quotes, single quotes and backslashes are replaced with spaces,
                         // and the cleaned text is written back into the text box.
-                        temp.Text = temp.Text.Replace('"', ' ');
-                        temp.Text = temp.Text.Replace('\'', ' ');
-                        temp.Text = temp.Text.Replace('\\', ' ');                        
+                        nameBox.Text = nameBox.Text.Replace('"', ' ');
+                        nameBox.Text = nameBox.Text.Replace('\'', ' ');
+                        nameBox.Text = nameBox.Text.Replace('\\', ' ');                        
                         // Name bytes start at index 3. No terminator is added here.
-                        for (int i = 0; i < temp.Text.Length; i++)
-                            USBClass.OutputReport03[i + 3] = (byte)temp.Text[i];
+                        for (int i = 0; i < nameBox.Text.Length; i++)
+                            USBClass.OutputReport03[i + 3] = (byte)nameBox.Text[i];
                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                         // Waits for each name's reply before sending the next one.
                         USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 45, 45);

@@ -9,7 +9,7 @@ namespace GUI
   public partial class Form1 : Form
   {
     /// <summary>
-    /// The following mehtod reverse engineers the EDID stored in the display
+    /// The following method reverse engineers the EDID stored in the display
     /// </summary>
     public void DecodeEDID()
     {
@@ -123,12 +123,12 @@ namespace GUI
       else
       {
         // Bytes 12-15 form a little-endian 32-bit serial, shown in decimal.
-        uint serialNumberPtr = (uint)(EDIDData[12]
+        uint serialNumber = (uint)(EDIDData[12]
           + ((uint)EDIDData[13] << 8)
           + ((uint)EDIDData[14] << 16)
           + ((uint)EDIDData[15] << 24));
 
-        SN.Text = serialNumberPtr.ToString("D");
+        SN.Text = serialNumber.ToString("D");
       }
 
       // Three 5-bit letters packed into bytes 8-9, each offset by 64, so 1 becomes 'A'. Example:
@@ -229,10 +229,10 @@ namespace GUI
         {
           LabelInterface.Text = "Digital";
 
-          byte bPointer;
+          byte depthMask;
           if (DDCType == 14)
           {
-            bPointer = 0;
+            depthMask = 0;
             LabelColorDepth.Text = "Depth";
             if ((EDIDData[20] & 112) == 0)
             {
@@ -286,20 +286,20 @@ namespace GUI
             ColorDepth.Text = String.Empty;
             if (DDCType >= 12)
             {
-              // Before 1.4, bPointer masks the remaining bits of byte 20 into colorDepth, dropping
+              // Before 1.4, depthMask masks the remaining bits of byte 20 into colorDepth, dropping
               // bit 7 for 1.2+ and keeping bits 6-0 otherwise.
-              bPointer = 0x7E;
+              depthMask = 0x7E;
               Interface.Text = ((EDIDData[20] & 1) == 1) ? "DFP 1.x" : string.Empty;
             }
             else
             {
-              bPointer = 0x7F;
+              depthMask = 0x7F;
             }
           }
 
           if (colorDepth == 0)
           {
-            colorDepth = (byte) (EDIDData[20] & bPointer);
+            colorDepth = (byte) (EDIDData[20] & depthMask);
           }
         }
       }

@@ -194,7 +194,7 @@ namespace GUI {
 
 		// RefreshDevSelector Method
 		private void RefreshDevSelector() {
-			StringBuilder MySbSno = new StringBuilder(8);
+			StringBuilder MySbName = new StringBuilder(8);
 			StringBuilder MySbPath = new StringBuilder(261);
 
 			DevSelector.Visible = true;
@@ -217,11 +217,11 @@ namespace GUI {
 					MySbPath.Append("Unknown");
 				}
 
-				// Get serial number
-				MySbSno = GetDeviceString(d);
+				// Get device name
+				MySbName = GetDeviceString(d);
 
 				// Add item to Device selector
-				DevSelector.Items.Add(MySbPath + " - " + MySbSno);
+				DevSelector.Items.Add(MySbPath + " - " + MySbName);
 			}
 		}
 
@@ -598,11 +598,11 @@ namespace GUI {
 								i += 3;
 								break;
 							case 6:
-								int length_protocol = ConfigBytes[i++];
+								int protocol = ConfigBytes[i++];
 
 								// NEC JVC SHARP RCA RC5
-								if ((length_protocol >= 0) && (length_protocol <= 4)) {
-									switch (length_protocol) {
+								if ((protocol >= 0) && (protocol <= 4)) {
+									switch (protocol) {
 										case 0:
 											ConfigRTB.AppendText("NEC-");
 											break;
@@ -626,7 +626,7 @@ namespace GUI {
 								}
 
 								// Sony NEC-EXT SAMSUNG
-								switch (length_protocol) {
+								switch (protocol) {
 									case 5:
 										ConfigRTB.AppendText("Sony-");
 										ConfigRTB.AppendText("0x" + Convert.ToInt16(ConfigBytes[i]).ToString("X2") + ", ");

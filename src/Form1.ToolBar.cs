@@ -652,7 +652,7 @@ namespace GUI {
         /// </summary>
         private void firmwareUpdateToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            int RecordLength, Count;
+            int LastPage, Count;
             string SerialNumberText;
 
             if (USBClass.USBGetSuccess == false)
@@ -689,20 +689,20 @@ namespace GUI {
                         {
                             // Finds the highest page the hex file touched. If no page is flagged,
                             // the loop ends at 0.
-                            for (RecordLength = 257; RecordLength > 0; --RecordLength)
+                            for (LastPage = 257; LastPage > 0; --LastPage)
                             {
-                                if (USBClass.PageFlags[RecordLength] != 0) break;
+                                if (USBClass.PageFlags[LastPage] != 0) break;
                             }
-                            if (122 == RecordLength)   // the last used page must be 122; its end holds device code, version and signature
+                            if (122 == LastPage)   // the last used page must be 122; its end holds device code, version and signature
                             {
                                 // The trailer sits in the last 4 bytes of page 122, starting at
                                 // (122+1)*512-4 = 62972. Those bytes hold the device code, a
                                 // version byte split into nibbles (0x21 gives 2 and 1), and a
                                 // big-endian 16-bit signature.
-                                USBClass.DevCode = USBClass.Memory[(RecordLength + 1) * 512 - 4];
-                                USBClass.New_FW_HB = USBClass.Memory[(RecordLength + 1) * 512 - 3] / 16; // extract firmware version from end of flash memory
-                                USBClass.New_FW_LB = USBClass.Memory[(RecordLength + 1) * 512 - 3] % 16;
-                                USBClass.FileSig = (USBClass.Memory[(RecordLength + 1) * 512 - 2] << 8) | USBClass.Memory[(RecordLength + 1) * 512 - 1];
+                                USBClass.DevCode = USBClass.Memory[(LastPage + 1) * 512 - 4];
+                                USBClass.New_FW_HB = USBClass.Memory[(LastPage + 1) * 512 - 3] / 16; // extract firmware version from end of flash memory
+                                USBClass.New_FW_LB = USBClass.Memory[(LastPage + 1) * 512 - 3] % 16;
+                                USBClass.FileSig = (USBClass.Memory[(LastPage + 1) * 512 - 2] << 8) | USBClass.Memory[(LastPage + 1) * 512 - 1];
                                 if (USBClass.DevCode != 0x84 || USBClass.FileSig != 0x008B8C)
                                 {
                                    MessageBox.Show("The selected file is not recognized!", "Hex File Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -731,9 +731,9 @@ namespace GUI {
                                         // 62972, MAXSERIALNUMBERLENGTH must be at most 11. A
                                         // shorter serial is padded as SerialNumber_TextChanged
                                         // sends it.
-                                        USBClass.Memory[RecordLength * 512 + 496 + Count] = (byte)this.SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH, ' ')[Count];
+                                        USBClass.Memory[LastPage * 512 + 496 + Count] = (byte)this.SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH, ' ')[Count];
                                     }
-                                    USBClass.Memory[RecordLength * 512 + 496 + MAXSERIALNUMBERLENGTH] = 0;
+                                    USBClass.Memory[LastPage * 512 + 496 + MAXSERIALNUMBERLENGTH] = 0;
                                     FormAccess(false);
                                     // Command 127 switches the device to bootloader mode. The
                                     // device then enumerates with product ID 0x4558, which the

@@ -381,9 +381,9 @@ namespace GUI
                 // The name is left-aligned and padded with trailing spaces to 8 bytes. Example:
                 // "ROOM1" is sent as "ROOM1" followed by three spaces. Each character is cast to a
                 // byte, so characters above 0xFF are truncated.
-                string TmpUniqueSerial = DeviceName.Text.PadRight(MAXDEVNAMELENGTH, ' ');
+                string PaddedName = DeviceName.Text.PadRight(MAXDEVNAMELENGTH, ' ');
                 for (Idx = 0; Idx < MAXDEVNAMELENGTH; Idx++)
-                    USBClass.OutputReport03[Idx + 2] = (byte)TmpUniqueSerial[(int)Idx];
+                    USBClass.OutputReport03[Idx + 2] = (byte)PaddedName[(int)Idx];
                 // Command 0x40 writes the device name held in bytes 2 to 9.
                 USBClass.OutputReport03[1] = 0x40;
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
@@ -451,10 +451,10 @@ namespace GUI
 
                 // The serial number is right-aligned with leading spaces to 10 bytes. Example:
                 // "1234" is sent as six spaces followed by "1234".
-                string TmpUniqueSerial = SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH, ' ');
+                string PaddedSerial = SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH, ' ');
                 // Send value to the device for writing the serial number
                 for (Idx = 0; Idx < MAXSERIALNUMBERLENGTH; Idx++)
-                    USBClass.OutputReport03[Idx + 2] = (byte)TmpUniqueSerial[(int)Idx];
+                    USBClass.OutputReport03[Idx + 2] = (byte)PaddedSerial[(int)Idx];
                 // Byte 1 of OutputReport03 selects the command. 0x80 writes the serial number held
                 // in bytes 2 to 11.
                 USBClass.OutputReport03[1] = 0x80;
@@ -687,7 +687,7 @@ namespace GUI
         private void ToolBarHelpButton_Click(object sender, EventArgs e)
         {
            
-            string SerialNumberHex, SerialNumberDecode;
+            string FirmwareVersion, SerialNumberDecode;
             DateTime SerialNumberValue;
 
             try
@@ -711,16 +711,16 @@ namespace GUI
             // shown as major.minor. Example: 0x12 is shown as "1.2".
             if (USBClass.USBDeviceMode != 0)
             {
-                SerialNumberHex = (USBClass.InputReport01[1] >> 4).ToString("X");
-                SerialNumberHex += "." + (USBClass.InputReport01[1] & 0x0F).ToString("X");
+                FirmwareVersion = (USBClass.InputReport01[1] >> 4).ToString("X");
+                FirmwareVersion += "." + (USBClass.InputReport01[1] & 0x0F).ToString("X");
             }
             else
             {
-                SerialNumberHex = (USBClass.InputReport01[6] >> 4).ToString("X");
-                SerialNumberHex += "." + (USBClass.InputReport01[6] & 0x0F).ToString("X");
+                FirmwareVersion = (USBClass.InputReport01[6] >> 4).ToString("X");
+                FirmwareVersion += "." + (USBClass.InputReport01[6] & 0x0F).ToString("X");
             }
 
-             using (frmAbout MyAbout = new frmAbout("Software - " + SOFTWARE_VERSION, "Firmware - V" + SerialNumberHex, "Serial # - " + SerialNumberDecode))
+             using (frmAbout MyAbout = new frmAbout("Software - " + SOFTWARE_VERSION, "Firmware - V" + FirmwareVersion, "Serial # - " + SerialNumberDecode))
             {
                 MyAbout.ShowDialog();
             }
