@@ -557,9 +557,9 @@ namespace GUI
             // USBDeviceMode records which one matched. After that, only the matching ID is polled.
             if (USBClass.LastUSBDevicesFound == 0)
             {
-                if ((USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(0x10C4, 0x4558)) == 0)
+                if ((USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.VID, USBClass.PID_BOOTLOADER)) == 0)
                 {
-                    USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(0x10C4, 0x8DB5);
+                    USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.VID, USBClass.PID_APPLICATION);
                     USBClass.USBDeviceMode = 1;
                 }
                 else
@@ -567,7 +567,7 @@ namespace GUI
             }
             else
             {                
-                USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8DB5 : 0x4558));
+                USBClass.USBDevicesAttached = SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.VID, USBClass.USBDeviceMode == 1 ? USBClass.PID_APPLICATION : USBClass.PID_BOOTLOADER);
             }            
             try
             {                    

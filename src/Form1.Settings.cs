@@ -205,7 +205,7 @@ namespace GUI {
 			// Fill device list with all attached devices
 			for (uint d = 1; d <= devices; d++)	{
 				// See if we can grab the next device description data
-				if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(d - 1, 0x10C4, (ushort)((USBClass.USBDeviceMode == 1) ? 0x8DB5 : 0x4558), 6, MySbPath, 260) != 0) {
+				if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(d - 1, USBClass.VID, ((USBClass.USBDeviceMode == 1) ? USBClass.PID_APPLICATION : USBClass.PID_BOOTLOADER), 6, MySbPath, 260) != 0) {
 					MySbPath.Clear().Append("Unknown");
 				}
 				// Strip out any unwanted special characters from string

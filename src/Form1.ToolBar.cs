@@ -752,7 +752,7 @@ namespace GUI {
                                     // Each pass sleeps at least 1 ms. A dot is added every 100
                                     // passes, and the user is asked after about 3000 passes.
                                     // Answering Yes restarts the count, and No stops waiting.
-                                    while (SLAB_HID_DEVICE.Hid.GetNumHidDevices(0x10C4, 0x4558) == 0)
+                                    while (SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.VID, USBClass.PID_BOOTLOADER) == 0)
                                     {
                                         Thread.Sleep(1);
                                         if ((Count++ % 100) == 0) WaitMessage.Text += ".";
@@ -777,7 +777,7 @@ namespace GUI {
                                     FormAccess(false);
                                     LabelUSBError.Text = "";
                                     Application.DoEvents();
-                                    if (SLAB_HID_DEVICE.Hid.GetNumHidDevices(0x10C4, 0x4558) > 0)
+                                    if (SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.VID, USBClass.PID_BOOTLOADER) > 0)
                                     {
                                         #region BootLoadUpdate
                                         WaitMessage.Text = "Entering Bootloader Mode";
@@ -865,7 +865,7 @@ namespace GUI {
 
                 Thread.Sleep(100);
                 Count = 0;
-                while (SLAB_HID_DEVICE.Hid.GetNumHidDevices(0x10C4, 0x8DB5) == 0)
+                while (SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.VID, USBClass.PID_APPLICATION) == 0)
                 {
                     Thread.Sleep(1);                    
                     Application.DoEvents();
@@ -911,7 +911,7 @@ namespace GUI {
 
                     // Give time to re-load USB driver
                     HIDTimeout = 0;
-                    while (SLAB_HID_DEVICE.Hid.GetNumHidDevices(0x10C4, 0x4558) == 0)
+                    while (SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.VID, USBClass.PID_BOOTLOADER) == 0)
                     {
                         Thread.Sleep(1);
                         // Each wait here gives up after about 200 polls, and the count used is
@@ -945,7 +945,7 @@ namespace GUI {
 
                 Thread.Sleep(100);
                 HIDTimeout = 0;
-                while (SLAB_HID_DEVICE.Hid.GetNumHidDevices(0x10C4, 0x8DB5) == 0)
+                while (SLAB_HID_DEVICE.Hid.GetNumHidDevices(USBClass.VID, USBClass.PID_APPLICATION) == 0)
                 {
                     Thread.Sleep(1);
                     if (HIDTimeout++ > 200)

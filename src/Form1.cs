@@ -471,7 +471,7 @@ namespace GUI
 
             // Nicely request unique serial number explicitly, since we don't know if we
             // are in product mode yet.
-            if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, 0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8DB5 : 0x4558),
+            if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, USBClass.VID, (USBClass.USBDeviceMode == 1 ? USBClass.PID_APPLICATION : USBClass.PID_BOOTLOADER),
                                                     4, RetValue, 260) != 0)
             {
                 // A nonzero return means the string read failed. "Unknown" is appended to whatever
@@ -522,13 +522,13 @@ namespace GUI
 
             // Opens the device with a report buffer size of 512. Open and Close bracket a single
             // control transfer, so the handle is not held between calls.
-            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(idx - 1, 0x10C4, (ushort)(USBClass.USBDeviceMode == 1 ? 0x8DB5 : 0x4558), 512)) == 0)
+            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(idx - 1, USBClass.VID, (USBClass.USBDeviceMode == 1 ? USBClass.PID_APPLICATION : USBClass.PID_BOOTLOADER), 512)) == 0)
             {
                 SLAB_HID_DEVICE.Hid.SetTimeouts(1000, 1000);
 
                 // Byte 0 carries the report id, so it must be 1 before requesting Input Report 1.
                 USBClass.InputReport01[0] = 0x01;
-                USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, 63));
+                USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, USBClass.REPORT_SIZE));
                 SLAB_HID_DEVICE.Hid.Close();
 
                 // The device name sits at bytes 13 to 20 of Input Report 1.
@@ -537,9 +537,8 @@ namespace GUI
 
                 // Debug information for Input Report 1
                 Debug("Input Report #1 - ");
-                // Dumps the 63 bytes that were requested, matching the size passed to
-                // GetInputReport_Control.
-                for (int i = 0; i < 63; i++)
+                // Dumps the bytes that were requested.
+                for (int i = 0; i < USBClass.REPORT_SIZE; i++)
                     Debug(USBClass.InputReport01[i].ToString("X2") + " ");
                 Debug("\n");
             }

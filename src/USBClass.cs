@@ -94,10 +94,10 @@ namespace GUI
 
     public static class USBClass
     {
-        private const ushort VID = 0x10C4;
-        private const ushort PID_APPLICATION = 0x8DB5;
-        private const ushort PID_BOOTLOADER = 0x4558;
-        private const uint REPORT_SIZE = 63;
+        public const ushort VID = 0x10C4;
+        public const ushort PID_APPLICATION = 0x8DB5;
+        public const ushort PID_BOOTLOADER = 0x4558;
+        public const uint REPORT_SIZE = 63;
         private const int STRING_SIZE = 31;
         private const int ACK = 61;
         private const byte READ_EDID = 0x60;
