@@ -123,10 +123,10 @@ namespace GUI
       else
       {
         // Bytes 12-15 form a little-endian 32-bit serial, shown in decimal.
-        uint serialNumber = (uint)(EDIDData[12]
+        uint serialNumber = EDIDData[12]
           + ((uint)EDIDData[13] << 8)
           + ((uint)EDIDData[14] << 16)
-          + ((uint)EDIDData[15] << 24));
+          + ((uint)EDIDData[15] << 24);
 
         SN.Text = serialNumber.ToString("D");
       }

@@ -194,7 +194,7 @@ namespace GUI {
 
 		// RefreshDevSelector Method
 		private void RefreshDevSelector() {
-			StringBuilder MySbName = new StringBuilder(8);
+			StringBuilder MySbName;
 			StringBuilder MySbPath = new StringBuilder(261);
 
 			DevSelector.Visible = true;
